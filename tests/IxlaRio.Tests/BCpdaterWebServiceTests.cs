@@ -20,7 +20,7 @@ namespace IxlaRio.Tests
         public BCpdaterWebServiceTests()
         {
             int port = FreePort();
-            server = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateServer.exe"), port.ToString()) { UseShellExecute = false, RedirectStandardOutput = true });
+            server = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateServer.exe"), port.ToString()) { UseShellExecute = false });
             service.Url = "http://127.0.0.1:" + port + "/";
 
             for (int i = 0; i < 100; i++)
