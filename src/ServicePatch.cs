@@ -20,11 +20,12 @@ namespace IxlaRio
     public class ServicePatch
     {
         private const string CONFIG_NAME = "Updates.config";
+        private bool tempFolderEmptied;
 
         /// <summary>
         /// Returns false when the config lists nothing, only the config file is present, no System
-        /// entry matches, or anything throws. Status text is set at each step and DoEvents lets the
-        /// box repaint while the UI thread blocks.
+        /// entry matches, a live file cannot be moved, or anything throws. Status text is set at each
+        /// step and DoEvents lets the box repaint while the UI thread blocks.
         /// </summary>
         public bool Execute(string sourcePath, string destinationPath, FilePathDefinition fp, ref TextBox txtStatus)
         {
@@ -105,7 +106,10 @@ namespace IxlaRio
                         }
                     }
 
-                    ProcessTheServiceFile(serviceFiles, tempSourcePath, destinationPath, fp, ref txtStatus);
+                    if (!ProcessTheServiceFile(serviceFiles, tempSourcePath, destinationPath, fp, ref txtStatus))
+                    {
+                        return false;
+                    }
                 }
                 else
                 {
@@ -165,21 +169,34 @@ namespace IxlaRio
                 }
             }
 
-            foreach (FileDetailHolder fl in listFileDetailHolder)
-            {
-                bool result = MoveTheFile(fl, fl.FileName, sourcePath, destinationPath, filePathDefinition, ref txtStatus);
+            bool allFilesMoved = true;
 
-                if (result)
+            try
+            {
+                foreach (FileDetailHolder fl in listFileDetailHolder)
                 {
-                    Thread.Sleep(100);
+                    bool result = MoveTheFile(fl, fl.FileName, sourcePath, destinationPath, filePathDefinition, ref txtStatus);
+
+                    if (result)
+                    {
+                        Thread.Sleep(100);
+                    }
+                    else
+                    {
+                        allFilesMoved = false;
+                    }
                 }
             }
+            finally
+            {
+                // Reinstall happens after every file is handled, even when one failed or threw,
+                // with a pause before starting.
+                wsh.InstallService(pathToService);
+                Thread.Sleep(2000);
+                wsh.StartService(filePathDefinition.ServiceName);
+            }
 
-            // Reinstall happens only after every file is replaced, with a pause before starting.
-            wsh.InstallService(pathToService);
-            Thread.Sleep(2000);
-            wsh.StartService(filePathDefinition.ServiceName);
-            return true;
+            return allFilesMoved;
         }
 
         private List<FileDetailHolder> ProcessUpdatesConfigFile(string sourcePath, string destinationPath)
@@ -249,8 +266,8 @@ namespace IxlaRio
             string destPath = Path.GetPathRoot(destinationPath);
 
             // When the destination is on another drive than the application, the backup goes to a
-            // temp folder on the application's drive. That folder is emptied on every call, so it
-            // keeps only the latest file.
+            // temp folder on the application's drive. That folder is emptied once, on the first
+            // call, so it keeps every file of this run.
             if (currentPath != destPath)
             {
                 //lets put it into the actual drives temp directory
@@ -260,11 +277,13 @@ namespace IxlaRio
                 {
                     Directory.CreateDirectory(actualDiskTempPath);
                 }
-                else
+                else if (!tempFolderEmptied)
                 {
                     Directory.Delete(actualDiskTempPath, true);
                     Directory.CreateDirectory(actualDiskTempPath);
                 }
+
+                tempFolderEmptied = true;
 
                 destinationPath = actualDiskTempPath;
             }

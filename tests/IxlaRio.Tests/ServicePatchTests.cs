@@ -72,6 +72,38 @@ namespace IxlaRio.Tests
         }
 
         [Fact]
+        public void Execute_WhenCopyingAFileThrows_StillStartsService_AndReportsFailure()
+        {
+            WriteConfig("AlvoZo.exe:1", "AlvoZo.Core.dll:1");
+            foreach (string name in new[] { "AlvoZo.exe", "AlvoZo.Core.dll" })
+            {
+                File.WriteAllText(Path.Combine(update, name), "new " + name);
+                File.WriteAllText(Path.Combine(live, name), "old " + name);
+            }
+
+            using (new FileStream(Path.Combine(update, "AlvoZo.Core.dll"), FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                Assert.False(Execute());
+            }
+
+            Assert.Equal("new AlvoZo.exe", File.ReadAllText(Path.Combine(live, "AlvoZo.exe")));
+            Assert.Contains("start AlvoZo", File.ReadAllText(scLog));
+        }
+
+        [Fact]
+        public void Execute_WhenALiveFileCannotBeMoved_KeepsIt_StartsService_AndReportsFailure()
+        {
+            WriteConfig("AlvoZo.exe:1");
+            File.WriteAllText(Path.Combine(update, "AlvoZo.exe"), "new");
+            File.WriteAllText(Path.Combine(live, "AlvoZo.exe"), "old");
+            Directory.CreateDirectory(Path.Combine(backup, "AlvoZo.exe"));
+
+            Assert.False(Execute());
+            Assert.Equal("old", File.ReadAllText(Path.Combine(live, "AlvoZo.exe")));
+            Assert.Contains("start AlvoZo", File.ReadAllText(scLog));
+        }
+
+        [Fact]
         public void Execute_WithoutConfig_ReportsNoFilesToUpdate()
         {
             File.WriteAllText(Path.Combine(update, "AlvoZo.exe"), "new");
