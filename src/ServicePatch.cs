@@ -74,8 +74,7 @@ namespace IxlaRio
 
             foreach (string s in Directory.EnumerateFiles(filePath, "*.*", SearchOption.AllDirectories))
             {
-                var fileInfo = new FileInfo(s);
-                list.Add(fileInfo);
+                list.Add(new FileInfo(s));
             }
 
             return list;
@@ -91,13 +90,11 @@ namespace IxlaRio
 
                 if (serviceFiles.Count > 0)
                 {
-                    string tempSourcePath = sourcePath;
-
                     // Every service file is checked before the service is touched, so one missing
                     // file aborts with the service still installed.
                     foreach (FileDetailHolder fhl in serviceFiles)
                     {
-                        string path = Path.Combine(tempSourcePath, fhl.FileName);
+                        string path = Path.Combine(sourcePath, fhl.FileName);
                         if (!File.Exists(path))
                         {
                             txtStatus.Text = "The file " + path + " doesn't exist in the physical location";
@@ -106,7 +103,7 @@ namespace IxlaRio
                         }
                     }
 
-                    if (!ProcessTheServiceFile(serviceFiles, tempSourcePath, destinationPath, fp, ref txtStatus))
+                    if (!ProcessTheServiceFile(serviceFiles, sourcePath, destinationPath, fp, ref txtStatus))
                     {
                         return false;
                     }
@@ -135,9 +132,7 @@ namespace IxlaRio
                   fInfo => fInfo.ToUpper(),
                   (fldInfo, fInfo) => fldInfo);
 
-            var list = join.Distinct().ToList();
-
-            return list;
+            return join.Distinct().ToList();
         }
 
         private bool ProcessTheServiceFile(List<FileDetailHolder> listFileDetailHolder, string sourcePath, string destinationPath, FilePathDefinition filePathDefinition, ref TextBox txtStatus)
@@ -220,8 +215,7 @@ namespace IxlaRio
                 TextReader txtReader = new StreamReader(filePath);
                 string contents = txtReader.ReadToEnd();
                 txtReader.Close();
-                var result = ParseData(contents);
-                return result;
+                return ParseData(contents);
             }
             catch
             {
@@ -242,11 +236,11 @@ namespace IxlaRio
             foreach (XElement element in query)
             {
                 FileDetailHolder fileDetailHolder = new FileDetailHolder();
-                fileDetailHolder.FileName = element.Element("FileName").Value.ToString();
-                fileDetailHolder.URI = element.Element("FileLocation").Value.ToString();
+                fileDetailHolder.FileName = element.Element("FileName").Value;
+                fileDetailHolder.URI = element.Element("FileLocation").Value;
                 fileDetailHolder.FileSavePath = (TheEnums.FileLocation)Convert.ToInt32(element.Element("FileSavePath").Value);
-                fileDetailHolder.SubFolder = element.Element("SubFolder").Value.ToString();
-                fileDetailHolder.FileVersion = element.Element("FileVersion").Value.ToString();
+                fileDetailHolder.SubFolder = element.Element("SubFolder").Value;
+                fileDetailHolder.FileVersion = element.Element("FileVersion").Value;
                 files.Add(fileDetailHolder);
             }
 
@@ -358,10 +352,7 @@ namespace IxlaRio
 
         private string GetApplicationInstallationFolder()
         {
-            string filePath = Application.ExecutablePath;
-            FileInfo file = new FileInfo(filePath);
-            string folder = file.DirectoryName;
-            return folder;
+            return new FileInfo(Application.ExecutablePath).DirectoryName;
         }
 
         /// <summary>
